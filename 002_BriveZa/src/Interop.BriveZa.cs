@@ -1,0 +1,143 @@
+namespace BriveZa
+{
+	using System;
+	using System.Runtime.CompilerServices;
+	using System.Runtime.InteropServices;
+	using System.Runtime.InteropServices.ComTypes;
+	using System.Collections;
+	/// <summary>
+	/// One sink object per event subscription; its cookie identifies that subscription on the
+	/// connection point.
+	/// </summary>
+	[ClassInterface(ClassInterfaceType.None)]
+	internal sealed class __InstantHelp_SinkHelper: __InstantHelp
+	{
+		public int m_dwCookie;
+
+		internal __InstantHelp_SinkHelper()
+		{
+		   // Zero until a connection point returns a cookie for this sink.
+		   m_dwCookie = 0;
+		}
+	}
+
+	/// <summary>
+	/// Members are dispatched to the native component; each DispId here must match the one on
+	/// _InstantHelp, or late-bound calls reach the wrong member.
+	/// </summary>
+	[ClassInterface(ClassInterfaceType.None)]
+	[Guid("F753EB59-112A-42BB-9B22-A35E8573DEF9")]
+	[ComSourceInterfaces("BriveZa.__InstantHelp\0\0")]
+	[TypeLibType(TypeLibTypeFlags.FLicensed|TypeLibTypeFlags.FControl)]
+	[ComImport()]
+	public class InstantHelpClass: _InstantHelp, InstantHelp, __InstantHelp_Event
+	{
+		// Methods
+		[DispId(1610809353), MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Point([In][Out] ref int lIndex, [In][Out] ref double dX, [In][Out] ref double dY);
+		// Properties
+		[SpecialName, DispId(1745027075), MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern double get_dPositionX([In][Out] ref int lIndex);
+		
+		[SpecialName, DispId(1745027074), MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern double get_dPositionY([In][Out] ref int lIndex);
+		
+		[SpecialName, DispId(1745027073), MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern int get_lAssignment([In] int lPositionIndex);
+		
+		/// <summary>
+		/// Setter and getter share DispId 1745027073 because they are the put and get halves of one
+		/// indexed property; keep the two equal.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1745027073)]
+		public virtual extern void set_lAssignment([In] int lPositionIndex, [In] int p1);
+		[DispId(1610809354), MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void SubclassingOff();
+		/// <summary>
+		/// All three arguments are by reference, so the native side may write back into the window
+		/// handle and the counts.
+		/// </summary>
+		[DispId(1610809356), MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Generate([In][Out] ref int lHWnd, [In][Out] ref int lNumberStrings, [In][Out] ref int lNumberPositions);
+	}
+
+	[Guid("7A5E4C23-4B62-4F7F-BFFB-D76DBD18E1F0")]
+	[TypeLibType((((TypeLibTypeFlags.FHidden|TypeLibTypeFlags.FDual)|TypeLibTypeFlags.FNonExtensible)|TypeLibTypeFlags.FDispatchable))]
+	[ComImport()]
+	public interface _InstantHelp
+	{
+		/// <summary>
+		/// Keeps seven vtable slots, presumably the inherited dual-interface methods, so Point and
+		/// the members after it map to their native slots; removing or reordering members shifts
+		/// every call.
+		/// </summary>
+		[SpecialName]
+		void _VtblGap7_482();
+
+		[DispId(1610809353), MethodImpl(MethodImplOptions.InternalCall)]
+		void Point([In][Out] ref int lIndex, [In][Out] ref double dX, [In][Out] ref double dY);
+		/// <summary>
+		/// lIndex is passed by reference, so the caller's variable may be changed by the call.
+		/// </summary>
+		[SpecialName, DispId(1745027075), MethodImpl(MethodImplOptions.InternalCall)]
+		double get_dPositionX([In][Out] ref int lIndex);
+		[MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1745027074)]
+		double get_dPositionY([In][Out] ref int lIndex);
+		[MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1745027073)]
+		int get_lAssignment([In] int lPositionIndex);
+		[DispId(1745027073), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
+		void set_lAssignment([In] int lPositionIndex, [In] int p1);
+		[DispId(1610809354), MethodImpl(MethodImplOptions.InternalCall)]
+		void SubclassingOff();
+		[DispId(1610809356), MethodImpl(MethodImplOptions.InternalCall)]
+		void Generate([In][Out] ref int lHWnd, [In][Out] ref int lNumberStrings, [In][Out] ref int lNumberPositions);
+	}
+
+	internal sealed class __InstantHelp_EventProvider: __InstantHelp_Event, IDisposable
+	{
+		private UCOMIConnectionPointContainer m_ConnectionPointContainer;
+		private ArrayList m_aEventSinkHelpers;
+		private UCOMIConnectionPoint m_ConnectionPoint;
+
+		private void Init()
+		{
+			UCOMIConnectionPoint pCP = null;
+			Guid g = new Guid(new byte[] {
+					0xe2,
+					0xe3,
+					0x21,
+					0x21,
+					0x87,
+					0x31,
+					0xe8,
+					0x4a,
+					0xb9,
+					0xe0,
+					0x11,
+					0xd9,
+					0xb7,
+					0xdc,
+					0xa3,
+					0x62,
+				});
+			// Looks up the connection point for the event interface whose IID is g.
+			m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
+			this.m_ConnectionPoint = pCP;
+			// Sink list starts empty after the connection point is found.
+			this.m_aEventSinkHelpers = new ArrayList();
+		}
+
+		public __InstantHelp_EventProvider(object RCWObject)
+		{
+			// Throws InvalidCastException if the wrapped object does not expose a connection point
+			// container.
+			this.m_ConnectionPointContainer = ((UCOMIConnectionPointContainer) (RCWObject));
+		}
+
+		public void Dispose()
+		{
+			this.Finalize();
+			GC.SuppressFinalize(this);
+		}
+	}
+}
