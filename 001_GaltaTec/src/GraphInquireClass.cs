@@ -97,6 +97,45 @@ namespace GaltaTec {
         [DispId(1610809376)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetLegendLabel([In, Out] ref int lIndex);
+        
+        [DispId(1745027084)]
+        public virtual extern bool bLegend { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027084)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027084)] set; }
+        
+        [DispId(1745027083)]
+        public virtual extern bool bNavigation { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027083)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027083)] set; }
+        
+        [DispId(1745027082)]
+        public virtual extern enumShowWeekdays bitShowWeekdays { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027082)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027082)] set; }
+        
+        [DispId(1745027081)]
+        public virtual extern int lAreaBegin { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027081)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027081)] set; }
+        
+        [DispId(1745027080)]
+        public virtual extern int lAreaEnd { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027080)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027080)] set; }
+        
+        [DispId(1745027079)]
+        public virtual extern int lDays { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027079)] get; }
+        
+        [DispId(1745027078)]
+        public virtual extern int lMonths { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027078)] get; }
+        
+        [DispId(1745027077)]
+        public virtual extern int lYears { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027077)] get; }
+        
+        [DispId(1745027076)]
+        public virtual extern bool bGerman { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027076)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027076)] set; }
+        
+        [DispId(1745027075)]
+        public virtual extern int lNumberValues { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027075)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027075)] set; }
+        
+        [DispId(1745027074)]
+        public virtual extern bool bTimeAxle { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027074)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027074)] set; }
+        
+        [DispId(1745027073)]
+        public virtual extern DateTime dtBeginDate { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027073)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027073)] set; }
+        
+        [DispId(1745027072)]
+        public virtual extern DateTime dtEndDate { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] set; }
     }
     
     /// <summary>
@@ -165,6 +204,45 @@ namespace GaltaTec {
         [DispId(1610809376)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetLegendLabel([In, Out] ref int lIndex);
+        
+        [DispId(1745027084)]
+        bool bLegend { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027084)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027084)] set; }
+        
+        [DispId(1745027083)]
+        bool bNavigation { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027083)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027083)] set; }
+        
+        [DispId(1745027082)]
+        enumShowWeekdays bitShowWeekdays { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027082)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027082)] set; }
+        
+        [DispId(1745027081)]
+        int lAreaBegin { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027081)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027081)] set; }
+        
+        [DispId(1745027080)]
+        int lAreaEnd { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027080)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027080)] set; }
+        
+        [DispId(1745027079)]
+        int lDays { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027079)] get; }
+        
+        [DispId(1745027078)]
+        int lMonths { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027078)] get; }
+        
+        [DispId(1745027077)]
+        int lYears { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027077)] get; }
+        
+        [DispId(1745027076)]
+        bool bGerman { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027076)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027076)] set; }
+        
+        [DispId(1745027075)]
+        int lNumberValues { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027075)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027075)] set; }
+        
+        [DispId(1745027074)]
+        bool bTimeAxle { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027074)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027074)] set; }
+        
+        [DispId(1745027073)]
+        DateTime dtBeginDate { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027073)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027073)] set; }
+        
+        [DispId(1745027072)]
+        DateTime dtEndDate { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] set; }
     }
     
     /// <summary>

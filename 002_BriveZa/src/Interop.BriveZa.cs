@@ -32,6 +32,8 @@ namespace BriveZa
 	[ComImport()]
 	public class InstantHelpClass: _InstantHelp, InstantHelp, __InstantHelp_Event
 	{
+		[SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void _VtblGap7_482();
 		// Methods
 		[DispId(1610809353), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Point([In][Out] ref int lIndex, [In][Out] ref double dX, [In][Out] ref double dY);
@@ -59,6 +61,21 @@ namespace BriveZa
 		/// </summary>
 		[DispId(1610809356), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Generate([In][Out] ref int lHWnd, [In][Out] ref int lNumberStrings, [In][Out] ref int lNumberPositions);
+		[DispId(1745027080)]
+		public virtual extern int lFontSize { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027080)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027080)] set; }
+		[DispId(1745027079)]
+		public virtual extern int lFontForeColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027079)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027079)] set; }
+		[DispId(1745027078)]
+		public virtual extern int lFontBackColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027078)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027078)] set; }
+		[DispId(1745027077)]
+		public virtual extern int lNumberPositions { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027077)] get; }
+		[DispId(1745027072)]
+		public virtual extern double dRadius { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027072)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027072)] set; }
+		[SpecialName, DispId(1745027076), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_sText([In] int lIndex);
+		[SpecialName, DispId(1745027076), MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void set_sText([In] int lIndex, [In, MarshalAs(UnmanagedType.BStr)] string p1);
 	}
 
 	[Guid("7A5E4C23-4B62-4F7F-BFFB-D76DBD18E1F0")]
@@ -91,6 +108,21 @@ namespace BriveZa
 		void SubclassingOff();
 		[DispId(1610809356), MethodImpl(MethodImplOptions.InternalCall)]
 		void Generate([In][Out] ref int lHWnd, [In][Out] ref int lNumberStrings, [In][Out] ref int lNumberPositions);
+		[DispId(1745027080)]
+		int lFontSize { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027080)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027080)] set; }
+		[DispId(1745027079)]
+		int lFontForeColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027079)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027079)] set; }
+		[DispId(1745027078)]
+		int lFontBackColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027078)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027078)] set; }
+		[DispId(1745027077)]
+		int lNumberPositions { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027077)] get; }
+		[DispId(1745027072)]
+		double dRadius { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027072)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027072)] set; }
+		[SpecialName, DispId(1745027076), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string get_sText([In] int lIndex);
+		[SpecialName, DispId(1745027076), MethodImpl(MethodImplOptions.InternalCall)]
+		void set_sText([In] int lIndex, [In, MarshalAs(UnmanagedType.BStr)] string p1);
 	}
 
 	internal sealed class __InstantHelp_EventProvider: __InstantHelp_Event, IDisposable
@@ -139,5 +171,47 @@ namespace BriveZa
 			this.Finalize();
 			GC.SuppressFinalize(this);
 		}
+
+		public void Finalize()
+		{
+			// Unadvises every sink and drops the connection point.
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (this.m_ConnectionPoint != null)
+				{
+					foreach (__InstantHelp_SinkHelper sink in this.m_aEventSinkHelpers)
+						this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+	}
+
+	[ComImport()]
+	[Guid("7A5E4C23-4B62-4F7F-BFFB-D76DBD18E1F0")]
+	[CoClass(typeof(InstantHelpClass))]
+	public interface InstantHelp: _InstantHelp, __InstantHelp_Event
+	{
+	}
+
+	[ComImport()]
+	[Guid("2121E3E2-3187-4AE8-B9E0-11D9B7DCA362")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	[TypeLibType(TypeLibTypeFlags.FHidden|TypeLibTypeFlags.FDispatchable)]
+	public interface __InstantHelp
+	{
+	}
+
+	[ComEventInterface(typeof(__InstantHelp), typeof(__InstantHelp_EventProvider))]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
+	public interface __InstantHelp_Event
+	{
 	}
 }

@@ -13,5 +13,17 @@ namespace WelreTia
         /// </summary>
         [SpecialName]
         void _VtblGap7_482();
+
+        [DispId(1745027075)]
+        int lValue { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027075)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027075)] set; }
+
+        [DispId(1745027074)]
+        int lMaxValue { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027074)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027074)] set; }
+
+        [DispId(1745027073)]
+        int lMinValue { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027073)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027073)] set; }
+
+        [DispId(1745027072)]
+        int lScrollingDifference { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027072)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027072)] set; }
     }
 }
