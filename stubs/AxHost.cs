@@ -13,6 +13,7 @@ namespace System.Windows.Forms
         private static readonly Dictionary<Guid, Type> registry = new Dictionary<Guid, Type>
         {
             { new Guid("4eb7a629-9667-4fbf-b46f-14a2688a284c"), typeof(Stubs.NumberInput) },
+            { new Guid("7d2bf580-9f63-402a-ab26-d2d586727f82"), typeof(Stubs.GraphInquire) },
         };
 
         private readonly Guid clsid;
