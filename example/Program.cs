@@ -9,15 +9,20 @@ namespace Example
     {
         private readonly AxWelreTia.AxNumberInput number = new AxWelreTia.AxNumberInput();
         private readonly AxGaltaTec.AxGraphInquire chart = new AxGaltaTec.AxGraphInquire();
+        private readonly AxGartaTia.AxDXMap map = new AxGartaTia.AxDXMap();
 
         public MainForm()
         {
             Text = "Four ActiveX controls";
-            ClientSize = new Size(900, 640);
+            ClientSize = new Size(620, 660);
             number.SetBounds(10, 10, 120, 24);
             Controls.Add(number);
             chart.SetBounds(10, 44, 600, 300);
             Controls.Add(chart);
+            map.SetBounds(10, 354, 600, 296);
+            Controls.Add(map);
+            map.NoGoes += (s, e) => Console.WriteLine("DXMap: NoGoes");
+            map.MouseClick += (s, e) => Console.WriteLine("DXMap click: button {0}, shift {1}, pixel {2},{3}, field {4},{5}", e.button, e.shift, e.xPixel, e.yPixel, e.xField, e.yField);
         }
 
         protected override void OnLoad(EventArgs e)
@@ -48,6 +53,43 @@ namespace Example
             chart.bLegend = true;
             chart.bTimeAxle = true;
             Console.WriteLine("GraphInquire selected series: " + string.Join(", ", (bool[])chart.abGetSelectedSeries()));
+
+            int width = 580, height = 280, pictures = 4, hwnd = Handle.ToInt32(), field = 20;
+            bool foreground = true;
+            byte navRed = 0, navGreen = 0, navBlue = 0, restRed = 200, restGreen = 200, restBlue = 200, initRed = 170, initGreen = 210, initBlue = 150;
+            map.Generate(ref width, ref height, ref pictures, ref hwnd, ref field, ref foreground, ref navRed, ref navGreen, ref navBlue, ref restRed, ref restGreen, ref restBlue, ref initRed, ref initGreen, ref initBlue);
+            byte red = 255, green = 0, blue = 255;
+            map.rgbTransparencyDirect(ref red, ref green, ref blue);
+            map.bRaster = true;
+            map.bRepaint = true;
+            map.lNavBarPixelWidth = 8;
+
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "example-house.png");
+            using (var house = new Bitmap(20, 20))
+            using (Graphics g = Graphics.FromImage(house))
+            {
+                g.Clear(Color.Magenta);
+                g.FillRectangle(Brushes.Firebrick, 3, 9, 14, 10);
+                g.FillPolygon(Brushes.SaddleBrown, new[] { new Point(1, 10), new Point(10, 1), new Point(19, 10) });
+                house.Save(file);
+            }
+            int noSize = 0, key = map.lPictureFileLoad(ref file, ref noSize, ref noSize);
+            int x = 2, y = 3, background = 0;
+            bool onForeground = false, inPixels = false;
+            map.Blit(ref x, ref y, ref key, ref onForeground, ref inPixels);
+            int lineColor = ColorTranslator.ToOle(Color.Navy), lineWidth = 3, x1 = 60, y1 = 200, x2 = 400, y2 = 120;
+            map.SetForeColor(ref lineColor, ref background);
+            map.SetDrawWidth(ref lineWidth, ref background);
+            map.DrawLine(ref x1, ref y1, ref x2, ref y2, ref background);
+            string text = "DXMap";
+            int textX = 420, textY = 20;
+            map.fnFont = new Font(FontFamily.GenericSansSerif, 16);
+            map.fnFontAssign(ref background);
+            map.DrawText(ref textX, ref textY, ref text, ref background);
+            int delay = 500, step = 4;
+            object[] path = { 2, 10, 12, 10, 12, 6 };
+            map.lInterval = 40;
+            map.AnimationGo(ref delay, ref step, ref key, ref key, ref inPixels, ref path);
         }
 
         [STAThread]
