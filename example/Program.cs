@@ -10,6 +10,7 @@ namespace Example
         private readonly AxWelreTia.AxNumberInput number = new AxWelreTia.AxNumberInput();
         private readonly AxGaltaTec.AxGraphInquire chart = new AxGaltaTec.AxGraphInquire();
         private readonly AxGartaTia.AxDXMap map = new AxGartaTia.AxDXMap();
+        private readonly AxBriveZa.AxInstantHelp help = new AxBriveZa.AxInstantHelp();
 
         public MainForm()
         {
@@ -19,6 +20,8 @@ namespace Example
             Controls.Add(number);
             chart.SetBounds(10, 44, 600, 300);
             Controls.Add(chart);
+            help.SetBounds(594, 10, 16, 16);
+            Controls.Add(help);
             map.SetBounds(10, 354, 600, 296);
             Controls.Add(map);
             map.NoGoes += (s, e) => Console.WriteLine("DXMap: NoGoes");
@@ -90,6 +93,16 @@ namespace Example
             object[] path = { 2, 10, 12, 10, 12, 6 };
             map.lInterval = 40;
             map.AnimationGo(ref delay, ref step, ref key, ref key, ref inPixels, ref path);
+
+            int window = Handle.ToInt32(), texts = 2, positions = 2;
+            help.Generate(ref window, ref texts, ref positions);
+            help.set_sText(0, "Pick a number from 1 to 10");
+            help.set_sText(1, "The chart below shows three series");
+            int number0 = 0, number1 = 1;
+            double left = 200, right = 420, top = 22;
+            help.Point(ref number0, ref left, ref top);
+            help.Point(ref number1, ref right, ref top);
+            help.dRadius = 16;
         }
 
         [STAThread]

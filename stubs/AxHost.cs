@@ -15,6 +15,7 @@ namespace System.Windows.Forms
             { new Guid("4eb7a629-9667-4fbf-b46f-14a2688a284c"), typeof(Stubs.NumberInput) },
             { new Guid("7d2bf580-9f63-402a-ab26-d2d586727f82"), typeof(Stubs.GraphInquire) },
             { new Guid("b3c6fcff-a6bb-4631-af5d-8dfdcab35152"), typeof(Stubs.DXMap) },
+            { new Guid("f753eb59-112a-42bb-9b22-a35e8573def9"), typeof(Stubs.InstantHelp) },
         };
 
         private readonly Guid clsid;
