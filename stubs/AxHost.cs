@@ -101,16 +101,8 @@ namespace System.Windows.Forms
         [AttributeUsage(AttributeTargets.Class)]
         public sealed class ClsidAttribute : Attribute
         {
-            private readonly string val;
-
             public ClsidAttribute(string clsid)
             {
-                val = clsid;
-            }
-
-            public string Value
-            {
-                get { return val; }
             }
         }
 

@@ -229,6 +229,13 @@ namespace Stubs
             Changed();
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                timer.Dispose();
+            base.Dispose(disposing);
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
@@ -406,6 +413,13 @@ namespace Stubs
             }
         }
 
+        private static void Replace(ref Bitmap shown, Bitmap now)
+        {
+            if (shown != null)
+                shown.Dispose();
+            shown = now;
+        }
+
         private void Changed()
         {
             if (repaint)
@@ -416,9 +430,9 @@ namespace Stubs
         private void Show(enumModus mode)
         {
             if (mode != enumModus.DXKForeground)
-                shownBackground = new Bitmap(background);
+                Replace(ref shownBackground, new Bitmap(background));
             if (mode != enumModus.DXKBackground && foreground != null)
-                shownForeground = new Bitmap(foreground);
+                Replace(ref shownForeground, new Bitmap(foreground));
             Invalidate();
         }
     }

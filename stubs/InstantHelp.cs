@@ -41,6 +41,8 @@ namespace Stubs
             positions = new PointF[lNumberPositions];
             assignments = Enumerable.Range(0, lNumberPositions).Select(i => i < strings ? i : 0).ToArray();
             window = FromHandle(new IntPtr(lHWnd));
+            if (window == null)
+                throw ComErrors.InvalidArgument("No window of this program has the handle " + lHWnd + ".");
             window.MouseMove += Watch;
             window.MouseLeave += HideHelp;
             window.Controls.Add(help);

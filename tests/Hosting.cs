@@ -35,8 +35,11 @@ namespace Tests
         /// <summary>Moves the X pointer to (x, y) of control and, with button 1 to 3, clicks there, as a user would.</summary>
         public static void Mouse(Control control, int x, int y, uint button = 0)
         {
+            Pump(100);
             Point at = control.PointToScreen(new Point(x, y));
             IntPtr display = XOpenDisplay(IntPtr.Zero);
+            // From a pixel beside, so that the pointer moves even if it stood there already.
+            XTestFakeMotionEvent(display, -1, at.X + 1, at.Y + 1, 0);
             XTestFakeMotionEvent(display, -1, at.X, at.Y, 0);
             if (button != 0)
             {
