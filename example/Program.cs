@@ -99,7 +99,7 @@ namespace Example
             help.set_sText(0, "Pick a number from 1 to 10");
             help.set_sText(1, "The chart below shows three series");
             int number0 = 0, number1 = 1;
-            double left = 200, right = 420, top = 22;
+            double left = 160, right = 360, top = 22;
             help.Point(ref number0, ref left, ref top);
             help.Point(ref number1, ref right, ref top);
             help.dRadius = 16;
