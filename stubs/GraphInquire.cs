@@ -29,6 +29,7 @@ namespace Stubs
         public GraphInquire()
         {
             DoubleBuffered = true;
+            ResizeRedraw = true;
             BackColor = Color.White;
             Controls.Add(navigation);
             navigation.ValueChanged += (s, e) =>
@@ -188,12 +189,6 @@ namespace Stubs
         {
             base.OnPaint(e);
             Draw(e.Graphics, new Size(ClientSize.Width, ClientSize.Height - (navigation.Visible ? navigation.Height : 0)), false);
-        }
-
-        protected override void OnResize(EventArgs e)
-        {
-            base.OnResize(e);
-            Invalidate();
         }
 
         /// <summary>The values of series index; an error where it holds none.</summary>

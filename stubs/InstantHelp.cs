@@ -11,23 +11,22 @@ namespace Stubs
 {
     public class InstantHelp : Control, _InstantHelp
     {
-        private readonly Label help = new Label { AutoSize = true, BorderStyle = BorderStyle.FixedSingle, Visible = false };
+        private readonly Label help = new Label { AutoSize = true, BorderStyle = BorderStyle.FixedSingle, Visible = false, Font = new Font(DefaultFont.FontFamily, 8), ForeColor = Color.Black, BackColor = Color.LightYellow };
         private Control window;
         private string[] texts = new string[0];
         private PointF[] positions = new PointF[0];
         private int[] assignments = new int[0];
-        private int fontSize = 8, foreColor = ColorTranslator.ToOle(Color.Black), backColor = ColorTranslator.ToOle(Color.LightYellow);
         private double radius = 10;
 
         // Roslyn reads the interface's gap as no member at all, but Mono wants it implemented:
         // a public virtual method of its name fills the slot.
         public virtual void _VtblGap7_482() { }
 
-        public int lFontSize { get { return fontSize; } set { fontSize = value; } }
+        public int lFontSize { get { return (int)help.Font.SizeInPoints; } set { help.Font = new Font(DefaultFont.FontFamily, value); } }
 
-        public int lFontForeColor { get { return foreColor; } set { foreColor = value; } }
+        public int lFontForeColor { get { return ColorTranslator.ToOle(help.ForeColor); } set { help.ForeColor = ColorTranslator.FromOle(value); } }
 
-        public int lFontBackColor { get { return backColor; } set { backColor = value; } }
+        public int lFontBackColor { get { return ColorTranslator.ToOle(help.BackColor); } set { help.BackColor = ColorTranslator.FromOle(value); } }
 
         public int lNumberPositions { get { return positions.Length; } }
 
@@ -93,9 +92,6 @@ namespace Stubs
             // Beside the position and out of the radius, so that the text never lies under the mouse.
             int offset = (int)Math.Ceiling(radius) + 2;
             help.Text = texts[assignments[near]];
-            help.Font = new Font(DefaultFont.FontFamily, fontSize);
-            help.ForeColor = ColorTranslator.FromOle(foreColor);
-            help.BackColor = ColorTranslator.FromOle(backColor);
             help.Location = new System.Drawing.Point((int)positions[near].X + offset, (int)positions[near].Y + offset);
             help.Visible = true;
             help.BringToFront();
