@@ -55,6 +55,8 @@ namespace Tests
             provider.NoGoes -= one;
             provider.MouseClick -= click;
             Assert.Empty(container.Point.Sinks);
+            provider.NoGoes -= one;
+            provider.MouseClick -= click;
             provider.NoGoes += two;
             Assert.Equal(2, container.Finds);
         }

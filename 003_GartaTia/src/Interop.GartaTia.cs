@@ -140,7 +140,7 @@ namespace GartaTia {
             remove {
                 System.Threading.Monitor.Enter(this);
                 try {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                     int index = 0;
                     if ((0 < count)) {
                         do  {
@@ -207,7 +207,7 @@ namespace GartaTia {
             remove {
                 System.Threading.Monitor.Enter(this);
                 try {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                     int index = 0;
                     if ((0 < count)) {
                         do  {
