@@ -147,9 +147,9 @@ namespace GartaTia {
                             GartaTia.__DXMap_SinkHelper wrapper = ((GartaTia.__DXMap_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             // Only the first sink whose NoGoes delegate equals value is removed. A
                             // handler added twice owns two sinks and needs two removes. A value
-                            // that matches nothing, or an empty list, leaves everything unchanged.
-                            // The null test skips sinks created for MouseClick, whose NoGoes
-                            // delegate is always null.
+                            // that matches nothing, or an empty or null list, leaves everything
+                            // unchanged. The null test skips sinks created for MouseClick, whose
+                            // NoGoes delegate is always null.
                             if ((((wrapper.m_NoGoesDelegate != null) 
                                         && wrapper.m_NoGoesDelegate.Equals(value)) == true)) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
