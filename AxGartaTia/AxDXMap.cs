@@ -285,7 +285,7 @@ namespace AxGartaTia
 			{
 				if (ocx == null)
 					throw new AxHost.InvalidActiveXStateException("fnFont", AxHost.ActiveXInvokeKind.PropertyGet);
-				return System.Windows.Forms.AxHost.GetFontFromIFont((object) ocx.fnFont);
+				return System.Windows.Forms.AxHost.GetFontFromIFont(ocx.fnFont);
 			}
 			set
 			{

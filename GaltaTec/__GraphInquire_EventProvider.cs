@@ -42,7 +42,7 @@ namespace GaltaTec {
             // interface.
             System.Guid g = new System.Guid(new byte[] { 72, 223, 190, 246, 49, 169, 171, 76, 143, 167, 43, 214, 17, 25, 82, 88 });
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = ((UCOMIConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             // The list starts empty, so a provider holds no sinks until a handler is added.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }

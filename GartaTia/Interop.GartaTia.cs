@@ -99,7 +99,7 @@ namespace GartaTia {
             // Init needs the container set by the constructor. It asks that container for the
             // connection point of the event interface whose id is built from the bytes above.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref IID_I, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             // A fresh list replaces any earlier one, so Init is only reached when no sinks are
             // listed.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -151,7 +151,7 @@ namespace GartaTia {
                             // unchanged. The null test skips sinks created for MouseClick, whose
                             // NoGoes delegate is always null.
                             if ((((wrapper.m_NoGoesDelegate != null) 
-                                        && wrapper.m_NoGoesDelegate.Equals(value)) == true)) {
+                                        && wrapper.m_NoGoesDelegate.Equals(value)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 // The cookie saved at add time identifies this sink's connection.
                                 // Unadvise ends delivery to this sink only.
@@ -216,7 +216,7 @@ namespace GartaTia {
                             // delegate equals value is removed. Sinks made for NoGoes carry a null
                             // MouseClick delegate and are skipped.
                             if ((((wrapper.m_MouseClickDelegate != null) 
-                                        && wrapper.m_MouseClickDelegate.Equals(value)) == true)) {
+                                        && wrapper.m_MouseClickDelegate.Equals(value)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(wrapper.m_dwCookie);
                                 // count predates RemoveAt, so above 1 means other sinks remain and
@@ -272,78 +272,78 @@ namespace GartaTia {
         /// Calls reach the control through these dispatch ids. Each must match the id the control
         /// publishes, or the call reaches a different member or fails.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809358)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809358)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void DrawExistingAnimations(ref enumModus0123 lMode);
         
         /// <summary>
         /// X2 and Y2 default to -1 when omitted, and bmPixel defaults to false.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809359)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809359)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void ForegroundDelete(int X1, int Y1, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(-1)] int X2, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(-1)] int Y2, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(false)] bool bmPixel);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809360)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809360)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void PictureCombiDelete(ref int lKey);
         
         /// <summary>
         /// bForeground and bPixel default to false, as they do in AnimationDelete and Blit.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809361)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809361)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void AnimationMove(ref int lX1, ref int lY1, ref int lX2, ref int lY2, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(false)] ref bool bForeground, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(false)] ref bool bPixel);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809362)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809362)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void AnimationGo(ref int lTimePosition, ref int lStep, ref int lKeyGo, ref int lKey, ref bool bPixel, ref object[] vData);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809364)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809364)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void AnimationDelete(ref int lX, ref int lY, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(false)] ref bool bForeground, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(false)] ref bool bPixel);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809366)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809366)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int lPictureCompose(ref int lTime, ref object[] vData);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809368)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809368)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int GetlRGBNavBarColor();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809369)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809369)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int GetlRGBRestColor();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809370)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809370)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int GetlRGBInitColor();
         
         /// <summary>
         /// Omitting lParam passes DXKBackAndForeground.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809372)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809372)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Refresh([System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(enumModus.DXKBackAndForeground)] ref enumModus lParam);
         
         /// <summary>
         /// sText is passed in and out as a BSTR, so the control may hand back a changed string.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809374)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809374)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void DrawText(ref int lX, ref int lY, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sText, ref int lKey);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809375)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809375)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void fnFontAssign(ref int lKey);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809377)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809377)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Blit(ref int lX, ref int lY, ref int lKey, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(false)] ref bool bForeground, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(false)] ref bool bPixel);
         
         /// <summary>
         /// Each colour channel is one byte, so every value lies between 0 and 255.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809380)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809380)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void rgbTransparencyDirect(ref byte vRed, ref byte vGreen, ref byte vBlue);
         
@@ -351,69 +351,69 @@ namespace GartaTia {
         /// Default colours: the nav bar is 0,0,0 and both the rest and init colours are
         /// 200,200,200. lMap defaults to 0 and bForeground to false.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809381)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809381)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Generate(ref int lXPixel, ref int lYPixel, ref int lPictureNumber, ref int hwParent, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(0)] ref int lMap, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(false)] ref bool bForeground, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(((byte)(0)))] ref byte NavBarRed, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(((byte)(0)))] ref byte NavBarGreen, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(((byte)(0)))] ref byte NavBarBlue, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(((byte)(200)))] ref byte RestRed, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(((byte)(200)))] ref byte RestGreen, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(((byte)(200)))] ref byte RestBlue, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(((byte)(200)))] ref byte InitRed, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(((byte)(200)))] ref byte InitGreen, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(((byte)(200)))] ref byte InitBlue);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809382)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809382)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetDrawWidth(ref int lWidth, ref int lKey);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809383)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809383)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetForeColor(ref int rgb, ref int lKey);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809384)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809384)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void DrawLine(ref int lX1, ref int lY1, ref int lX2, ref int lY2, ref int lKey);
         
         /// <summary>
         /// sFilename is marshalled in and out as a BSTR. lX and lY default to 0.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809385)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809385)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int lPictureFileLoad([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sFilename, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(0)] ref int lX, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(0)] ref int lY);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027085)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027085)]
         public virtual extern int lGoes { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027084)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027084)]
         public virtual extern bool bSimultaneousGo { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027083)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027083)]
         public virtual extern bool bRaster { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027082)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027082)]
         public virtual extern enumModus lModus { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027081)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027081)]
         public virtual extern int lInterval { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027080)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027080)]
         public virtual extern int lSpeed { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027079)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027079)]
         public virtual extern int lPosX { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027078)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027078)]
         public virtual extern int lPosY { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027077)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027077)]
         public virtual extern bool bFit { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027076)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027076)]
         public virtual extern int lSizePerCent { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027075)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027075)]
         public virtual extern int lNavBarPixelWidth { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027074)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027074)]
         public virtual extern stdole.StdFont fnFont { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027073)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027073)]
         public virtual extern int rgbTransparency { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027072)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027072)]
         public virtual extern bool bRepaint { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
         
         public virtual extern event __DXMap_NoGoesEventHandler NoGoes;
