@@ -594,13 +594,11 @@ namespace AxGartaTia
 		public virtual void NoGoes()
 		{
 			// NoGoes carries no data from the control, so an empty EventArgs is sent.
-			EventArgs e = new EventArgs();
-			parent.RaiseOnNoGoes(parent, e);
+			parent.RaiseOnNoGoes(parent, new EventArgs());
 		}
 		public virtual void MouseClick(object button, object shift, object xPixel, object yPixel, object xField, object yField)
 		{
-			__DXMap_MouseClickEvent e = new __DXMap_MouseClickEvent(button, shift, xPixel, yPixel, xField, yField);
-			parent.RaiseOnMouseClick(parent, e);
+			parent.RaiseOnMouseClick(parent, new __DXMap_MouseClickEvent(button, shift, xPixel, yPixel, xField, yField));
 		}
 	}
 	#endregion

@@ -133,7 +133,6 @@ namespace BriveZa
 
 		private void Init()
 		{
-			UCOMIConnectionPoint pCP = null;
 			Guid g = new Guid(new byte[] {
 					0xe2,
 					0xe3,
@@ -153,8 +152,7 @@ namespace BriveZa
 					0x62,
 				});
 			// Looks up the connection point for the event interface whose IID is g.
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-			this.m_ConnectionPoint = pCP;
+			m_ConnectionPointContainer.FindConnectionPoint(ref g, out this.m_ConnectionPoint);
 			// Sink list starts empty after the connection point is found.
 			this.m_aEventSinkHelpers = new ArrayList();
 		}

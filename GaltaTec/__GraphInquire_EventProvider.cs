@@ -36,13 +36,11 @@ namespace GaltaTec {
         ///         
         /// </summary>
         private void Init() {
-            UCOMIConnectionPoint pCP = null;
             // The byte array holds the source interface's identifier; it must stay in step with
             // the control's type library, or FindConnectionPoint will not find the event
             // interface.
             System.Guid g = new System.Guid(new byte[] { 72, 223, 190, 246, 49, 169, 171, 76, 143, 167, 43, 214, 17, 25, 82, 88 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = pCP;
+            m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
             // The list starts empty, so a provider holds no sinks until a handler is added.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }

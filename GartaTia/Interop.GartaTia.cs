@@ -78,7 +78,6 @@ namespace GartaTia {
         /// Implementierung der Initialisierungsmethode.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.UCOMIConnectionPoint pCP = null;
             System.Guid IID_I = new System.Guid(new byte[] {
                     107,
                     71,
@@ -98,8 +97,7 @@ namespace GartaTia {
                     81});
             // Init needs the container set by the constructor. It asks that container for the
             // connection point of the event interface whose id is built from the bytes above.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref IID_I, out pCP);
-            this.m_ConnectionPoint = pCP;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref IID_I, out this.m_ConnectionPoint);
             // A fresh list replaces any earlier one, so Init is only reached when no sinks are
             // listed.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -123,13 +121,11 @@ namespace GartaTia {
                     // carries a single delegate for a single event, so the list grows by one per
                     // add.
                     GartaTia.__DXMap_SinkHelper wrapper = new GartaTia.__DXMap_SinkHelper();
-                    int dwCookie = 0;
                     // Advise runs before the delegate is stored or the sink is listed. If Advise
                     // throws, nothing is added and the finally block still releases the lock.
-                    this.m_ConnectionPoint.Advise(wrapper, out dwCookie);
                     // The cookie is kept on the sink because remove needs it to call Unadvise for
                     // exactly this connection.
-                    wrapper.m_dwCookie = dwCookie;
+                    this.m_ConnectionPoint.Advise(wrapper, out wrapper.m_dwCookie);
                     wrapper.m_NoGoesDelegate = value;
                     this.m_aEventSinkHelpers.Add(wrapper);
                 }
@@ -192,11 +188,9 @@ namespace GartaTia {
                         this.Init();
                     }
                     GartaTia.__DXMap_SinkHelper wrapper = new GartaTia.__DXMap_SinkHelper();
-                    int dwCookie = 0;
                     // As with NoGoes, Advise comes first so a failure leaves no unadvised sink in
                     // the list.
-                    this.m_ConnectionPoint.Advise(wrapper, out dwCookie);
-                    wrapper.m_dwCookie = dwCookie;
+                    this.m_ConnectionPoint.Advise(wrapper, out wrapper.m_dwCookie);
                     wrapper.m_MouseClickDelegate = value;
                     this.m_aEventSinkHelpers.Add(wrapper);
                 }

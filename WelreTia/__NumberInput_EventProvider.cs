@@ -12,12 +12,10 @@ namespace WelreTia
 
         private void Init()
         {
-            UCOMIConnectionPoint ppCP = null;
             Guid iidSinkInterface = new Guid(new byte[] { 0x7c, 100, 0x65, 0x1d, 15, 14, 0xb3, 0x4b, 0x93, 0xcf, 0x30, 0x59, 0x77, 0xe4, 0xbc, 0x83 });
             // Ask the container for the connection point of the sink interface identified by this
             // GUID; the result is stored even if no match is found.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref iidSinkInterface, out ppCP);
-            this.m_ConnectionPoint = ppCP;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iidSinkInterface, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
