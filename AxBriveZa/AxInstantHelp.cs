@@ -143,13 +143,13 @@ namespace AxBriveZa {
         }
         
         /// <summary>
-        /// param0 is the value stored for the given position index.
+        /// lAssignment is the value stored for the given position index.
         /// </summary>
-        public virtual void set_lAssignment(int lPositionIndex, int param0) {
+        public virtual void set_lAssignment(int lPositionIndex, int lAssignment) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("set_lAssignment", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.set_lAssignment(lPositionIndex, param0);
+            this.ocx.set_lAssignment(lPositionIndex, lAssignment);
         }
         
         /// <summary>
@@ -188,13 +188,13 @@ namespace AxBriveZa {
         }
         
         /// <summary>
-        /// param0 is the text stored at lIndex.
+        /// sText is the text stored at lIndex.
         /// </summary>
-        public virtual void set_sText(int lIndex, string param0) {
+        public virtual void set_sText(int lIndex, string sText) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("set_sText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.set_sText(lIndex, param0);
+            this.ocx.set_sText(lIndex, sText);
         }
         
         /// <summary>

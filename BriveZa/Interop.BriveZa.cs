@@ -52,7 +52,7 @@ namespace BriveZa
 		/// indexed property; keep the two equal.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1745027073)]
-		public virtual extern void set_lAssignment([In] int lPositionIndex, [In] int p1);
+		public virtual extern void set_lAssignment([In] int lPositionIndex, [In] int lAssignment);
 		[DispId(1610809354), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SubclassingOff();
 		/// <summary>
@@ -75,7 +75,7 @@ namespace BriveZa
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string get_sText([In] int lIndex);
 		[SpecialName, DispId(1745027076), MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern void set_sText([In] int lIndex, [In, MarshalAs(UnmanagedType.BStr)] string p1);
+		public virtual extern void set_sText([In] int lIndex, [In, MarshalAs(UnmanagedType.BStr)] string sText);
 	}
 
 	[Guid("7A5E4C23-4B62-4F7F-BFFB-D76DBD18E1F0")]
@@ -103,7 +103,7 @@ namespace BriveZa
 		[MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1745027073)]
 		int get_lAssignment([In] int lPositionIndex);
 		[DispId(1745027073), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
-		void set_lAssignment([In] int lPositionIndex, [In] int p1);
+		void set_lAssignment([In] int lPositionIndex, [In] int lAssignment);
 		[DispId(1610809354), MethodImpl(MethodImplOptions.InternalCall)]
 		void SubclassingOff();
 		[DispId(1610809356), MethodImpl(MethodImplOptions.InternalCall)]
@@ -122,7 +122,7 @@ namespace BriveZa
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string get_sText([In] int lIndex);
 		[SpecialName, DispId(1745027076), MethodImpl(MethodImplOptions.InternalCall)]
-		void set_sText([In] int lIndex, [In, MarshalAs(UnmanagedType.BStr)] string p1);
+		void set_sText([In] int lIndex, [In, MarshalAs(UnmanagedType.BStr)] string sText);
 	}
 
 	internal sealed class __InstantHelp_EventProvider: __InstantHelp_Event, IDisposable
@@ -133,7 +133,7 @@ namespace BriveZa
 
 		private void Init()
 		{
-			Guid g = new Guid(new byte[] {
+			Guid iidSinkInterface = new Guid(new byte[] {
 					0xe2,
 					0xe3,
 					0x21,
@@ -151,8 +151,8 @@ namespace BriveZa
 					0xa3,
 					0x62,
 				});
-			// Looks up the connection point for the event interface whose IID is g.
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out this.m_ConnectionPoint);
+			// Looks up the connection point for the event interface whose IID is iidSinkInterface.
+			m_ConnectionPointContainer.FindConnectionPoint(ref iidSinkInterface, out this.m_ConnectionPoint);
 			// Sink list starts empty after the connection point is found.
 			this.m_aEventSinkHelpers = new ArrayList();
 		}

@@ -39,8 +39,8 @@ namespace GaltaTec {
             // The byte array holds the source interface's identifier; it must stay in step with
             // the control's type library, or FindConnectionPoint will not find the event
             // interface.
-            System.Guid g = new System.Guid(new byte[] { 72, 223, 190, 246, 49, 169, 171, 76, 143, 167, 43, 214, 17, 25, 82, 88 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
+            System.Guid iidSinkInterface = new System.Guid(new byte[] { 72, 223, 190, 246, 49, 169, 171, 76, 143, 167, 43, 214, 17, 25, 82, 88 });
+            m_ConnectionPointContainer.FindConnectionPoint(ref iidSinkInterface, out m_ConnectionPoint);
             // The list starts empty, so a provider holds no sinks until a handler is added.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -49,14 +49,14 @@ namespace GaltaTec {
         /// 
         /// Constructor of the provider
         ///       
-        ///  @param obj0 object to search the connection point container from
+        ///  @param container object to search the connection point container from
         /// 
         /// </summary>
-        public __GraphInquire_EventProvider(object obj0) {
+        public __GraphInquire_EventProvider(object container) {
             // The cast throws InvalidCastException when the object is not a connection point
             // container. Init is not called here, so no connection point is looked up at
             // construction.
-            m_ConnectionPointContainer = ((UCOMIConnectionPointContainer)(obj0));
+            m_ConnectionPointContainer = ((UCOMIConnectionPointContainer)(container));
         }
         
         /// <summary>

@@ -60,11 +60,11 @@ namespace Stubs
 
         public string get_sText(int lIndex) { return texts[Index(lIndex, texts.Length)]; }
 
-        public void set_sText(int lIndex, string p1) { texts[Index(lIndex, texts.Length)] = p1; }
+        public void set_sText(int lIndex, string sText) { texts[Index(lIndex, texts.Length)] = sText; }
 
         public int get_lAssignment(int lPositionIndex) { return assignments[Index(lPositionIndex, positions.Length)]; }
 
-        public void set_lAssignment(int lPositionIndex, int p1) { assignments[Index(lPositionIndex, positions.Length)] = Index(p1, texts.Length); }
+        public void set_lAssignment(int lPositionIndex, int lAssignment) { assignments[Index(lPositionIndex, positions.Length)] = Index(lAssignment, texts.Length); }
 
         public void Point(ref int lIndex, ref double dX, ref double dY) { positions[Index(lIndex, positions.Length)] = new PointF((float)dX, (float)dY); }
 
