@@ -221,9 +221,9 @@ namespace Stubs
         public void DrawExistingAnimations(ref enumModus0123 lMode)
         {
             Map();
-            int mode = (int)lMode;
+            enumModus0123 mode = lMode;
             foreach (Animation animation in standing)
-                foreach (bool layer in new[] { false, true }.Where(f => (mode & (f ? 2 : 1)) != 0))
+                foreach (bool layer in new[] { false, true }.Where(f => (mode & (f ? enumModus0123.DXKOnForeground : enumModus0123.DXKOnBackground)) != 0))
                     using (Graphics g = Graphics.FromImage(Layer(layer)))
                         DrawPicture(g, Frame(animation.Key), (int)animation.Position.X, (int)animation.Position.Y);
             Changed();
