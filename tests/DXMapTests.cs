@@ -74,7 +74,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D1_GenerateMakesAMapOfTheInitColourAndKeepsTheColours()
+        public void GenerateMakesAMapOfTheInitColourAndKeepsTheColours()
         {
             var ungenerated = new AxDXMap();
             using (Hosting.Host(ungenerated))
@@ -89,7 +89,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D2_PicturesAreLoadedBlittedWithoutTheTransparencyColourComposedAndDeleted()
+        public void PicturesAreLoadedBlittedWithoutTheTransparencyColourComposedAndDeleted()
         {
             using (Hosted(pictures: 3))
             {
@@ -113,7 +113,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D3_ColourWidthAndFontAreThoseOfTheKeyDrawnInto()
+        public void ColourWidthAndFontAreThoseOfTheKeyDrawnInto()
         {
             using (Hosted())
             {
@@ -150,7 +150,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D4_LayersShowAsModusAndRefreshSay()
+        public void LayersShowAsModusAndRefreshSay()
         {
             using (Hosted())
             {
@@ -183,7 +183,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D5_GoesMoveInTurnOrTogetherStandAtTheirEndAndRaiseNoGoes()
+        public void GoesMoveInTurnOrTogetherStandAtTheirEndAndRaiseNoGoes()
         {
             using (Hosted())
             {
@@ -225,7 +225,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D6_TheViewScrollsScalesFitsAndShowsRasterAndNavBar()
+        public void TheViewScrollsScalesFitsAndShowsRasterAndNavBar()
         {
             using (Hosted())
             {
@@ -254,7 +254,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D7_AClickRaisesMouseClickWithButtonPixelAndField()
+        public void AClickRaisesMouseClickWithButtonPixelAndField()
         {
             using (Hosted())
             {

@@ -42,7 +42,7 @@ namespace Tests
         }
 
         [Fact]
-        public void G1_SeriesAreStoredSelectedAndLengthenTheAxis()
+        public void SeriesAreStoredSelectedAndLengthenTheAxis()
         {
             using (Hosting.Host(chart))
             {
@@ -61,7 +61,7 @@ namespace Tests
         }
 
         [Fact]
-        public void G2_LabelsAreKeptAndTheLegendShowsThem()
+        public void LabelsAreKeptAndTheLegendShowsThem()
         {
             using (Hosting.Host(chart))
             {
@@ -83,7 +83,7 @@ namespace Tests
         }
 
         [Fact]
-        public void G3_StatisticsLinesLieAtTheSeriesValues()
+        public void StatisticsLinesLieAtTheSeriesValues()
         {
             using (Hosting.Host(chart))
             {
@@ -114,7 +114,7 @@ namespace Tests
         }
 
         [Fact]
-        public void G4_DatesFollowTheTimeStepAndTheShownWeekdays()
+        public void DatesFollowTheTimeStepAndTheShownWeekdays()
         {
             using (Hosting.Host(chart))
             {
@@ -147,7 +147,7 @@ namespace Tests
         }
 
         [Fact]
-        public void G5_TheScrollBarMovesTheAreaAndKeepsItsWidth()
+        public void TheScrollBarMovesTheAreaAndKeepsItsWidth()
         {
             using (Hosting.Host(chart))
             {
@@ -165,7 +165,7 @@ namespace Tests
         }
 
         [Fact]
-        public void G6_APolynomialBecomesASeries()
+        public void APolynomialBecomesASeries()
         {
             using (Hosting.Host(chart))
             {
@@ -176,7 +176,7 @@ namespace Tests
         }
 
         [Fact]
-        public void G7_ThePictureHoldsTheSelectedSeriesOnly()
+        public void ThePictureHoldsTheSelectedSeriesOnly()
         {
             using (Hosting.Host(chart))
             {
@@ -193,7 +193,7 @@ namespace Tests
         }
 
         [Fact]
-        public void G8_CaptureTakesTheClientAreaOrTheOuterBounds()
+        public void CaptureTakesTheClientAreaOrTheOuterBounds()
         {
             using (Form form = Hosting.Host(chart))
             {
@@ -212,7 +212,7 @@ namespace Tests
         }
 
         [Fact]
-        public void G9_APictureIsPrintedScaledAndCentredOnAnA4Page()
+        public void APictureIsPrintedScaledAndCentredOnAnA4Page()
         {
             using (Hosting.Host(chart))
             {

@@ -37,7 +37,7 @@ namespace Tests
         }
 
         [Fact]
-        public void I1_GenerateMakesEmptyTextsAndPositionsAndReplacesTheOldSet()
+        public void GenerateMakesEmptyTextsAndPositionsAndReplacesTheOldSet()
         {
             using (Hosted(texts: 1))
             {
@@ -58,7 +58,7 @@ namespace Tests
         }
 
         [Fact]
-        public void I2_TextsAndAssignmentsAreKeptWithinTheCounts()
+        public void TextsAndAssignmentsAreKeptWithinTheCounts()
         {
             using (Hosted())
             {
@@ -73,7 +73,7 @@ namespace Tests
         }
 
         [Fact]
-        public void I3_PositionsArePlacedAndReadBack()
+        public void PositionsArePlacedAndReadBack()
         {
             using (Hosted())
             {
@@ -86,7 +86,7 @@ namespace Tests
         }
 
         [Fact]
-        public void I4_TheTextShowsWhileTheMouseIsWithinTheRadius()
+        public void TheTextShowsWhileTheMouseIsWithinTheRadius()
         {
             using (Hosted())
             {
@@ -113,7 +113,7 @@ namespace Tests
         }
 
         [Fact]
-        public void I5_AfterSubclassingOffNoTextShows()
+        public void AfterSubclassingOffNoTextShows()
         {
             using (Hosted())
             {
