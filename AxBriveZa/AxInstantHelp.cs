@@ -122,7 +122,8 @@ namespace AxBriveZa {
         }
         
         /// <summary>
-        /// Forwards to the control with no arguments; the shown code does not undo it.
+        /// Forwards to the control with no arguments; the window stays unwatched until the next
+        /// Generate.
         /// </summary>
         public virtual void SubclassingOff() {
             if ((this.ocx == null)) {

@@ -123,8 +123,8 @@ namespace AxGaltaTec {
         }
         
         /// <summary>
-        /// lDays, lMonths and lYears are read-only here and have no setter. They share names with
-        /// the TimeStep parameters, but nothing shown links them.
+        /// lDays, lMonths and lYears are read-only here and have no setter. They give back the
+        /// step that TimeStep set last.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027079)]
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
